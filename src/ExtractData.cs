@@ -32,6 +32,7 @@ namespace PrilaLio
         }
         public int getRecordCount(StringBuilder meterData)
         {   
+            numRecords = 0;
             data = meterData.ToString();
             eightBytes = data.Substring(strtPtr, numOfChars);
 
