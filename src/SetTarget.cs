@@ -86,7 +86,7 @@ namespace PrilaLio
             avg = Convert.ToDouble((minBefBreakList.Value + maxBefBreakList.Value + minAftBreakList.Value + maxAftBreakList.Value + minBefLunchList.Value + maxBefLunchList.Value + minAftLunchList.Value + maxAftLunchList.Value + minBefDinnerList.Value + maxBefDinnerList.Value + minAftDinnerList.Value + maxAftDinnerList.Value + minNightList.Value + maxNightList.Value) / 14);
             HomePage hpage;
             //query changes according to the condition whether you insert or update. 
-            if (checkUserTarget(flag) == false)
+            if (checkUserTarget(flag) == true)
             {
                 query = "Insert into User_BG_Target (userId,MinBeforeBreakfast, MaxBeforeBreakfast, MinAfterBreakfast, MaxAfterBreakfast, MinBeforeLunch, MaxBeforeLunch, MinAfterLunch, MaxAfterLunch, MinBeforeDinner, MaxBeforeDinner, MinAfterDinner,MaxAfterDinner, MinNight, MaxNight, Unit, AvgTarget)" +
                     "values('" + uid + "','" + minBefBreakList.Value + "','" + maxBefBreakList.Value + "','" + minAftBreakList.Value + "','" + maxAftBreakList.Value + "','" + minBefLunchList.Value + "','" + maxBefLunchList.Value + "','" + minAftLunchList.Value + "','" + maxAftLunchList.Value + "','" + minBefDinnerList.Value + "','" + maxBefDinnerList.Value + "','" + minAftDinnerList.Value + "','" + maxAftDinnerList.Value + "','" + minNightList.Value + "','" + maxNightList.Value + "','" + userUnit + "','" + avg + "')";

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using Xunit;
 
@@ -75,6 +76,21 @@ namespace PrilaLio.Tests
                 Assert.Equal(0, Db.Count(table, gone));
                 Assert.Equal(1, Db.Count(table, kept));
             }
+        }
+
+        [Fact]
+        public void MmolAdapterFillsItsDefaultQuery()
+        {
+            int uid = Db.NewUser("Adapter");
+            new processUSBMeterData().getGlucoseRecords("1,2020,3,1,8,30,5.6,mmol_L", uid, "mmolMeter");
+            glucDataMmol data = new glucDataMmol();
+            PrilaLio.glucDataMmolTableAdapters.UserDataMmolTableAdapter adapter = new PrilaLio.glucDataMmolTableAdapters.UserDataMmolTableAdapter { ClearBeforeFill = true };
+
+            Assert.True(adapter.Fill(data.UserDataMmol) > 0);
+            System.Data.DataRow row = data.UserDataMmol.Select("MeterName = 'mmolMeter'").Single();
+            Assert.Equal("5.6 mmol/L", row["BefBreakRead"]);
+            Assert.Equal(new DateTime(2020, 3, 1, 8, 30, 0), row["Date"]);
+            Assert.Equal("Adapter", row["FirstName"]);
         }
 
         [Fact]

@@ -122,6 +122,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private readonly ChartNamedElementCollection<Legend> legends = new ChartNamedElementCollection<Legend>();
         private readonly SeriesCollection series = new SeriesCollection();
 
+        public Chart()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public ChartNamedElementCollection<ChartArea> ChartAreas { get { return chartAreas; } }
 
         public ChartNamedElementCollection<Legend> Legends { get { return legends; } }

@@ -463,7 +463,7 @@ class Session
                     t.ColumnMetadata(reader, spelling);
                     long rows = 0;
                     while (reader.Read()) { t.Row(reader); rows++; }
-                    t.Done(doneToken, 0x11, rows);
+                    t.Done(doneToken, 0x11, rows, 0xC1);
                 } while (reader.NextResult());
                 t.Done(doneToken, 0x10, Math.Max(reader.RecordsAffected, 0));
             }
@@ -537,9 +537,9 @@ class Tokens
 
     public void ReturnStatus(int v) { U8(0x79); U32((uint)v); }
 
-    public void Done(byte token, ushort status, long rows)
+    public void Done(byte token, ushort status, long rows, int command = 0)
     {
-        U8(token); U16(status); U16(0xC1); U64((ulong)rows);
+        U8(token); U16(status); U16(command); U64((ulong)rows);
     }
 
     // The result column's SQL Server type: int, bigint, smallint, float, datetime, bit, else nvarchar.
