@@ -81,16 +81,17 @@ namespace PrilaLio.Tests
         [Fact]
         public void MmolAdapterFillsItsDefaultQuery()
         {
-            int uid = Db.NewUser("Adapter");
+            string first = "Adapter" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int uid = Db.NewUser(first);
             new processUSBMeterData().getGlucoseRecords("1,2020,3,1,8,30,5.6,mmol_L", uid, "mmolMeter");
             glucDataMmol data = new glucDataMmol();
             PrilaLio.glucDataMmolTableAdapters.UserDataMmolTableAdapter adapter = new PrilaLio.glucDataMmolTableAdapters.UserDataMmolTableAdapter { ClearBeforeFill = true };
 
             Assert.True(adapter.Fill(data.UserDataMmol) > 0);
-            System.Data.DataRow row = data.UserDataMmol.Select("MeterName = 'mmolMeter'").Single();
+            System.Data.DataRow row = data.UserDataMmol.Select("FirstName = '" + first + "'").Single();
             Assert.Equal("5.6 mmol/L", row["BefBreakRead"]);
             Assert.Equal(new DateTime(2020, 3, 1, 8, 30, 0), row["Date"]);
-            Assert.Equal("Adapter", row["FirstName"]);
+            Assert.Equal("mmolMeter", row["MeterName"]);
         }
 
         [Fact]
