@@ -178,11 +178,12 @@ namespace PrilaLio.Tests
             Assert.Equal(3.9, Db.Scalar("Select MinBeforeBreakfast from User_BG_Target where userId = @p0 and Unit = 'mmol/L'", uid));
         }
 
-        static int ReportRows(Form report, string viewer)
+        // The viewer shows its report's rows in a grid, or an error in a label.
+        static DataGridView ReportGrid(Form report, string viewer)
         {
             ReportViewer shown = Ui.Get<ReportViewer>(report, viewer);
-            Assert.Equal("", shown.ErrorMessage);
-            return shown.Grid.Rows.Count;
+            Assert.Equal("", shown.Controls.OfType<Label>().Single().Text);
+            return shown.Controls.OfType<DataGridView>().Single();
         }
 
         static void ChooseBreakfastOnFirstOfMarch(Form report)
@@ -201,17 +202,17 @@ namespace PrilaLio.Tests
             int uid = NewUserWithMeter("Report", true);
             BloodGlucoseReport mg = Screen<BloodGlucoseReport>(uid, "mg/dL");
             Ui.Show(mg);
-            Assert.Equal(3, ReportRows(mg, "bloodGlucReport"));
+            Assert.Equal(3, ReportGrid(mg, "bloodGlucReport").Rows.Count);
             ChooseBreakfastOnFirstOfMarch(mg);
-            Assert.Equal(1, ReportRows(mg, "bloodGlucReport"));
-            Assert.Equal("100 mg/dL", Ui.Get<ReportViewer>(mg, "bloodGlucReport").Grid.Rows[0].Cells["BefBreakRead"].Value);
+            Assert.Equal(1, ReportGrid(mg, "bloodGlucReport").Rows.Count);
+            Assert.Equal("100 mg/dL", ReportGrid(mg, "bloodGlucReport").Rows[0].Cells["BefBreakRead"].Value);
 
             BloodGlucoseReports mmol = Screen<BloodGlucoseReports>(uid, "mmol/L");
             Ui.Show(mmol);
-            Assert.Equal(3, ReportRows(mmol, "bloodGlucReportMmol"));
+            Assert.Equal(3, ReportGrid(mmol, "bloodGlucReportMmol").Rows.Count);
             ChooseBreakfastOnFirstOfMarch(mmol);
-            Assert.Equal(1, ReportRows(mmol, "bloodGlucReportMmol"));
-            Assert.Equal("5.6 mmol/L ", Ui.Get<ReportViewer>(mmol, "bloodGlucReportMmol").Grid.Rows[0].Cells["BefBreakRead"].Value);
+            Assert.Equal(1, ReportGrid(mmol, "bloodGlucReportMmol").Rows.Count);
+            Assert.Equal("5.6 mmol/L ", ReportGrid(mmol, "bloodGlucReportMmol").Rows[0].Cells["BefBreakRead"].Value);
         }
 
         [Fact]

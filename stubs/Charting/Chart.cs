@@ -49,11 +49,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
-        public DataPoint()
-        {
-            YValues = new double[] { 0 };
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;

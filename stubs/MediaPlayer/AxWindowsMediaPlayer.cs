@@ -1,5 +1,5 @@
 // Stand-in for the Windows Media Player control (AxWMPLib.AxWindowsMediaPlayer): a plain control
-// that keeps its URL and OcxState and closes; it plays nothing.
+// that keeps its URL and OcxState; it plays nothing.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -11,11 +11,9 @@ namespace AxWMPLib
 
         public AxHost.State OcxState { get; set; }
 
-        public bool IsClosed { get; private set; }
-
+        /// <summary>Nothing plays, so there is nothing to stop.</summary>
         public void close()
         {
-            IsClosed = true;
         }
 
         public void BeginInit()

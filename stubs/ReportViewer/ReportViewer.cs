@@ -55,12 +55,6 @@ namespace Microsoft.Reporting.WinForms
 
         public LocalReport LocalReport { get { return localReport; } }
 
-        /// <summary>The grid that shows the report's rows.</summary>
-        public DataGridView Grid { get { return grid; } }
-
-        /// <summary>The error the viewer shows, or "" when it shows the rows.</summary>
-        public string ErrorMessage { get { return message.Text; } }
-
         public void RefreshReport()
         {
             grid.Columns.Clear();

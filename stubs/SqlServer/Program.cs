@@ -271,12 +271,14 @@ class Session
         return t.ToArray();
     }
 
+    // The parameter types SqlCommand sends for the program's values: int, bit, float, datetime,
+    // decimal, and (n)varchar, including (max).
     static object ReadValue(byte[] m, ref int p)
     {
         byte type = m[p++];
         switch (type)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x6E: case 0x24:
+            case 0x26: case 0x68: case 0x6D: case 0x6F:
             {
                 p++; // max length
                 int len = m[p++];
@@ -285,13 +287,8 @@ class Session
                 if (type == 0x26) return len == 1 ? v[0] : len == 2 ? BitConverter.ToInt16(v, 0) : len == 4 ? BitConverter.ToInt32(v, 0) : (object)BitConverter.ToInt64(v, 0);
                 if (type == 0x68) return v[0] != 0;
                 if (type == 0x6D) return len == 4 ? BitConverter.ToSingle(v, 0) : BitConverter.ToDouble(v, 0);
-                if (type == 0x6F)
-                {
-                    if (len == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(v, 0)).AddMinutes(BitConverter.ToUInt16(v, 2));
-                    return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(v, 0)).AddMilliseconds(BitConverter.ToUInt32(v, 4) * 10.0 / 3);
-                }
-                if (type == 0x6E) return len == 4 ? BitConverter.ToInt32(v, 0) / 10000m : (((long)BitConverter.ToInt32(v, 0) << 32) | BitConverter.ToUInt32(v, 4)) / 10000m;
-                return new Guid(v);
+                if (len == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(v, 0)).AddMinutes(BitConverter.ToUInt16(v, 2));
+                return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(v, 0)).AddMilliseconds(BitConverter.ToUInt32(v, 4) * 10.0 / 3);
             }
             case 0x6A: case 0x6C:
             {
@@ -300,66 +297,34 @@ class Session
                 if (len == 0) return null;
                 bool positive = m[p] == 1;
                 byte[] mag = new byte[16]; Buffer.BlockCopy(m, p + 1, mag, 0, len - 1); p += len;
-                decimal d = new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, (byte)scale);
-                return d;
+                return new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, (byte)scale);
             }
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD: case 0x63: case 0x23:
+            case 0xE7: case 0xEF: case 0xA7: case 0xAF:
             {
-                bool unicode = type == 0xE7 || type == 0xEF || type == 0x63;
-                bool binary = type == 0xA5 || type == 0xAD;
+                bool unicode = type == 0xE7 || type == 0xEF;
                 byte[] v;
-                if (type == 0x63 || type == 0x23)
+                int max = BitConverter.ToUInt16(m, p); p += 2;
+                p += 5; // collation
+                if (max == 0xFFFF)
                 {
-                    p += 4; p += 5; // max length, collation
-                    int tables = m[p++];
-                    for (int i = 0; i < tables; i++) { int l = BitConverter.ToUInt16(m, p); p += 2 + l * 2; }
-                    int textPtr = m[p++];
-                    if (textPtr == 0) return null;
-                    p += textPtr + 8;
-                    int l2 = BitConverter.ToInt32(m, p); p += 4;
-                    v = new byte[l2]; Buffer.BlockCopy(m, p, v, 0, l2); p += l2;
+                    ulong total = BitConverter.ToUInt64(m, p); p += 8;
+                    if (total == ulong.MaxValue) return null;
+                    MemoryStream ms = new MemoryStream();
+                    while (true)
+                    {
+                        int chunk = BitConverter.ToInt32(m, p); p += 4;
+                        if (chunk == 0) break;
+                        ms.Write(m, p, chunk); p += chunk;
+                    }
+                    v = ms.ToArray();
                 }
                 else
                 {
-                    int max = BitConverter.ToUInt16(m, p); p += 2;
-                    if (!binary) p += 5;
-                    if (max == 0xFFFF)
-                    {
-                        ulong total = BitConverter.ToUInt64(m, p); p += 8;
-                        if (total == ulong.MaxValue) return null;
-                        MemoryStream ms = new MemoryStream();
-                        while (true)
-                        {
-                            int chunk = BitConverter.ToInt32(m, p); p += 4;
-                            if (chunk == 0) break;
-                            ms.Write(m, p, chunk); p += chunk;
-                        }
-                        v = ms.ToArray();
-                    }
-                    else
-                    {
-                        int len = BitConverter.ToUInt16(m, p); p += 2;
-                        if (len == 0xFFFF) return null;
-                        v = new byte[len]; Buffer.BlockCopy(m, p, v, 0, len); p += len;
-                    }
+                    int len = BitConverter.ToUInt16(m, p); p += 2;
+                    if (len == 0xFFFF) return null;
+                    v = new byte[len]; Buffer.BlockCopy(m, p, v, 0, len); p += len;
                 }
-                if (binary) return v;
                 return unicode ? Encoding.Unicode.GetString(v) : Encoding.Latin1.GetString(v);
-            }
-            case 0x28: case 0x29: case 0x2A: case 0x2B:
-            {
-                int scale = type == 0x28 ? 0 : m[p++];
-                int len = m[p++];
-                if (len == 0) return null;
-                byte[] v = new byte[8]; Buffer.BlockCopy(m, p, v, 0, len); p += len;
-                if (type == 0x28) return new DateTime(1, 1, 1).AddDays(v[0] | v[1] << 8 | v[2] << 16);
-                int timeLen = type == 0x2B ? len - 5 : type == 0x2A ? len - 3 : len;
-                long ticks = 0;
-                for (int i = timeLen - 1; i >= 0; i--) ticks = (ticks << 8) | v[i];
-                for (int i = scale; i < 7; i++) ticks *= 10;
-                if (type == 0x29) return new TimeSpan(ticks);
-                int days = v[timeLen] | v[timeLen + 1] << 8 | v[timeLen + 2] << 16;
-                return new DateTime(1, 1, 1).AddDays(days).AddTicks(ticks);
             }
             default:
                 throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
@@ -372,9 +337,6 @@ class Session
         if (v is string s) return "'" + s.Replace("'", "''") + "'";
         if (v is bool b) return b ? "1" : "0";
         if (v is DateTime d) return "'" + d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
-        if (v is TimeSpan ts) return "'" + ts.ToString("c", CultureInfo.InvariantCulture) + "'";
-        if (v is byte[] bytes) return "'\\x" + Convert.ToHexString(bytes) + "'";
-        if (v is Guid g) return "'" + g + "'";
         return Convert.ToString(v, CultureInfo.InvariantCulture);
     }
 
