@@ -201,7 +201,7 @@ namespace PrilaLio
                     MessageBox.Show("Your profile has been saved successfully", "Saved");
                     HomePage homePage = new HomePage();
                     homePage.FormClosed += new FormClosedEventHandler(closeAllForms);
-                    homePage.setUserInfo(uid, fName, lName, zip, dob, selMeter, bloodGlucUnitCombo.Text,mType);
+                    homePage.setUserInfo(uid, fName, lName, zip, dob, selMeter, bloodGlucUnitCombo.Text, meter);
                     homePage.setPorts(beforePorts);
                     this.Hide();
                     homePage.Show();
@@ -291,6 +291,7 @@ namespace PrilaLio
                     if (!meterRecord.Equals(""))
                     {
                         String[] data = meterRecord.Split('#');
+                        if (data[0].Equals(meterName.Text, StringComparison.OrdinalIgnoreCase)) noMatch = false;
                         meters.Append(data[0] + " : " + data[1] + " : " + data[3] + "\n");
                         units.Append(data[0] + "," + data[2] + "\n");
                     }

@@ -32,7 +32,7 @@ namespace PrilaLio
             }
 
             DataTable readings = select("Select Date, Reading, BefBreakRead, AfterBreakRead, BefLunRead, AfterLunRead, BefDinnerRead, AfterDinnerRead, Night from "
-                + readingsTable() + " where userId = @uid and MeterName = @meter order by Date");
+                + readingsTable() + " where userId = @uid and MeterName = @meter and Reading > 0 order by Date");
             // Each reading is filed under the one slot column that holds its text.
             foreach (DataRow row in readings.Rows)
             {

@@ -115,8 +115,8 @@ namespace PrilaLio
         private bool checkUserTarget(int load)
         {
             // Returns true when the user has no User_BG_Target row and false when one exists. A
-            // load of 0 also fills the controls from that row. With no row, the controls get the
-            // defaults for the unit whatever load is. This local hides the field of the same name.
+            // load of 0 also fills the controls from that row, or with no row the defaults for the
+            // unit. This local hides the field of the same name.
             bool flag = true;
             string pol = "Select * from User_BG_Target where userId = '" + uid + "'";
             StringBuilder st = rd.select(pol);
@@ -210,7 +210,7 @@ namespace PrilaLio
                     }
                 }
             }
-            else //no saved target yet: display default values in the user's unit
+            else if (load == 0) //no saved target yet: display default values in the user's unit
             {
                 // These are the mg/dL defaults, and the control range stays 1 to 350.
                 if (userUnit.Equals("mg/dL"))

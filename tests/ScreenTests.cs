@@ -90,7 +90,8 @@ namespace PrilaLio.Tests
             Ui.Get<ComboBox>(meter, "bloodGlucUnitCombo").Text = "mmol/L";
             Assert.Equal("Your profile has been saved successfully", Ui.Click(Ui.Get<Button>(meter, "saveBtn")).Single());
 
-            Assert.NotNull(Ui.Open<HomePage>());
+            // The session goes on with the meter type just saved; the import hands it to the meter.
+            Assert.Equal("Pocket", Ui.Get<string>(Ui.Open<HomePage>(), "mType"));
             int uid = Convert.ToInt32(Db.Scalar("Select UserId from Profile_Info where LastName = @p0 and DateOfBirth = '19900517 12:00:00' and BgTests = 4", last));
             Assert.Equal("first", Db.Scalar("Select MeterName from Meter_Info where userId = @p0 and MeterType = 'Pocket' and BgUnit = 'mmol/L'", uid));
         }
@@ -125,10 +126,14 @@ namespace PrilaLio.Tests
             Ui.Show(home);
             Ui.Click(Ui.Get<Button>(home, "addMeterBtn"));
             EditMeterProfile meter = Ui.Open<EditMeterProfile>();
-            Ui.Get<TextBox>(meter, "meterName").Text = "m2";
+            Ui.Get<TextBox>(meter, "meterName").Text = "M1";
             Ui.Get<TextBox>(meter, "serialNum").Text = "C7";
             Ui.Get<RadioButton>(meter, "choiceRadio").Checked = true;
             Ui.Get<ComboBox>(meter, "bloodGlucUnitCombo").Text = "mmol/L";
+            Assert.Equal("You already have a meter with this name", Ui.Click(Ui.Get<Button>(meter, "saveBtn")).Single());
+            Assert.Equal(1, Db.Count("Meter_Info", uid));
+
+            Ui.Get<TextBox>(meter, "meterName").Text = "m2";
             Ui.Click(Ui.Get<Button>(meter, "saveBtn"));
 
             PickMeter pick = Ui.Open<PickMeter>();
@@ -167,15 +172,16 @@ namespace PrilaLio.Tests
             int uid = NewUserWithMeter("Target", false);
             SetTarget target = Screen<SetTarget>(uid, "mg/dL");
             Ui.Show(target);
+            Ui.Get<NumericUpDown>(target, "minBefBreakList").Value = 81;
             Assert.Equal("Your blood glucose targets have been saved", Ui.Click(Ui.Get<Button>(target, "saveBGTarget")).Single());
-            Assert.Equal(70.0, Db.Scalar("Select MinBeforeBreakfast from User_BG_Target where userId = @p0 and Unit = 'mg/dL'", uid));
+            Assert.Equal(81.0, Db.Scalar("Select MinBeforeBreakfast from User_BG_Target where userId = @p0 and Unit = 'mg/dL'", uid));
 
             // Opened in mmol/L, the saved mg/dL targets are shown divided by 18 and saved so.
             target = Screen<SetTarget>(uid, "mmol/L");
             Ui.Show(target);
-            Assert.Equal(3.9m, Ui.Get<NumericUpDown>(target, "minBefBreakList").Value);
+            Assert.Equal(4.5m, Ui.Get<NumericUpDown>(target, "minBefBreakList").Value);
             Ui.Click(Ui.Get<Button>(target, "saveBGTarget"));
-            Assert.Equal(3.9, Db.Scalar("Select MinBeforeBreakfast from User_BG_Target where userId = @p0 and Unit = 'mmol/L'", uid));
+            Assert.Equal(4.5, Db.Scalar("Select MinBeforeBreakfast from User_BG_Target where userId = @p0 and Unit = 'mmol/L'", uid));
         }
 
         // The viewer shows its report's rows in a grid, or an error in a label.
@@ -230,12 +236,14 @@ namespace PrilaLio.Tests
         public void GraphsShowMealTimeLinesAndDailyAveragesAgainstTheTarget()
         {
             int uid = NewUserWithMeter("Graph", true);
+            new processUSBMeterData().getGlucoseRecords("4,2020,3,2,19,45,Hi,mg_dL", uid, "m1");
             LineGraph line = Screen<LineGraph>(uid, "mg/dL");
             Ui.Show(line);
             Chart lines = Ui.Get<Chart>(line, "trendChart");
             Assert.Equal(7, lines.Series.Count);
             Assert.Equal(new[] { 100.0, 120.0 }, lines.Series["Before Breakfast"].Points.Select(p => p.YValues[0]));
             Assert.Equal(180.0, lines.Series["After Lunch"].Points.Single().YValues[0]);
+            Assert.Equal(3, lines.Series.Sum(s => s.Points.Count));
 
             // The average target saved in mmol/L is shown in mg/dL.
             Db.Scalar("Insert into User_BG_Target (userId, Unit, AvgTarget) values (@p0, 'mmol/L', 7)", uid);
