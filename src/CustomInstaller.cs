@@ -54,9 +54,9 @@ namespace PrilaLio {
                 // The resource must be embedded under the assembly's name followed by the file
                 // name. If no such resource exists, this returns null and the StreamReader
                 // constructor throws.
-                Stream s = asm.GetManifestResourceStream(asm.GetName().Name + "." + Name);
-                StreamReader reader = new StreamReader(s);
-                return reader.ReadToEnd();
+                using (Stream s = asm.GetManifestResourceStream(asm.GetName().Name + "." + Name))
+                using (StreamReader reader = new StreamReader(s))
+                    return reader.ReadToEnd();
             }
             catch (Exception ex)
             {
@@ -83,6 +83,7 @@ namespace PrilaLio {
                 catch (Exception ex)
                 {
                     Log(ex.ToString());
+                    throw;
                 }                
                     
                 

@@ -19,6 +19,7 @@ namespace PrilaLio
 
         public bool deleteUserProfile(int uid)
         {
+            deleted = true;
 
             //Sql queries
             string[] queryStr = new string[] { "Delete from User_Comments where userId = @userId",

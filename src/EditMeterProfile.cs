@@ -185,9 +185,12 @@ namespace PrilaLio
                 if (flag.Equals("create")) 
                 {
                     success[0] = dbConnection.connectToDB(personalProfile);
-                    uid = getUserId();
-                    query = "Insert into Meter_Info values('" + escapeQuote(meter) + "','" + escapeQuote(serialNum.Text) + "','" + escapeQuote(meterName.Text) + "','" + escapeQuote(bloodGlucUnitCombo.Text) + "','" + uid + "')";
-                    success[1] = dbConnection.connectToDB(query);
+                    if (success[0])
+                    {
+                        uid = getUserId();
+                        query = "Insert into Meter_Info values('" + escapeQuote(meter) + "','" + escapeQuote(serialNum.Text) + "','" + escapeQuote(meterName.Text) + "','" + escapeQuote(bloodGlucUnitCombo.Text) + "','" + uid + "')";
+                        success[1] = dbConnection.connectToDB(query);
+                    }
                     if (success[0] && success[1]) 
                     {
                         saveSuccess = true;

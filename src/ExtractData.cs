@@ -33,6 +33,7 @@ namespace PrilaLio
         public int getRecordCount(StringBuilder meterData)
         {   
             numRecords = 0;
+            strtPtr = 0;
             data = meterData.ToString();
             eightBytes = data.Substring(strtPtr, numOfChars);
 
@@ -148,7 +149,7 @@ namespace PrilaLio
 
             string minHex = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
             decodedDate[5] = minHex;
-            if (Convert.ToInt32(decodedDate[5]) > 60)
+            if (Convert.ToInt32(decodedDate[5]) > 59)
             {
                 invalidRecord = true;
             }
@@ -174,7 +175,7 @@ namespace PrilaLio
         {
             string q;
             bool readDataFromMeter = false;
-            bool[] checkStatus= new bool[2]{false, false};
+            bool[] checkStatus= new bool[2]{true, true};
             int index=0;
             int count = 0;
 
@@ -196,17 +197,16 @@ namespace PrilaLio
                     {
                         q = "Insert into User_Meter_Data values ('"; 
                         q = q + d + ")";
-                        checkStatus[0] = dbConnection.connectToDB(q);
+                        checkStatus[0] &= dbConnection.connectToDB(q);
                     }
                     else
                     {
                         Debug.WriteLine("HID: Glucose Record already exists in the database");
-                        checkStatus[0] = true;
                     }
 
-                    if (saveDataPerUserSchedule(d))
+                    if (!saveDataPerUserSchedule(d))
                     {
-                        checkStatus[1] = true;
+                        checkStatus[1] = false;
                     }
                 }
                 if (checkStatus[0] && checkStatus[1])
@@ -292,14 +292,12 @@ namespace PrilaLio
             int hiByte = (int)(Int32.Parse(rcrd[8].Substring(1, rcrd[8].Length - 2)));
             if (hiByte == 1)
             {
-                hiByte = 256;
-                time = time + hiByte;
+                time = time + 256;
             }
 
             if (hiByte == 2)
             {
-                hiByte = 512;
-                time = time + hiByte;
+                time = time + 512;
             }
             if ((hiByte == 255 && time == 255) || hiByte >= 3)
             {

@@ -142,6 +142,7 @@ namespace PrilaLio
             else if (Hid_Meters.FindTheHid())
             {
                 typeOfDevice = "hid";
+                importReadingsBtn.Enabled = false;
                 importInstructionsVideo.close();
                 importProgress.Visible = true;
                 checkImportStatus.Interval = 50;
@@ -230,7 +231,13 @@ namespace PrilaLio
         /// </summary>
         private void checkImportStatusEvent(object sender, ElapsedEventArgs e)
         {
-            decideAction();
+            // Ticks queued while one waits here run one at a time, and only while the timer still
+            // runs, so an ending is acted on once.
+            lock (sender)
+            {
+                if (((System.Timers.Timer)sender).Enabled)
+                    decideAction();
+            }
         }
 
         private void updateProgBar()

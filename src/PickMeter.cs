@@ -74,6 +74,7 @@ namespace PrilaLio
                 if (mT.Equals("Preferred"))
                     selMeterPicture.Image = global::PrilaLio.Properties.Resources.Meters_Prfrd;
             }
+            else meterSelected = false;
         }
 
         private void PickMeter_Load(object sender, EventArgs e)

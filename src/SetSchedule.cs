@@ -230,21 +230,21 @@ namespace PrilaLio
                 string r = sArray[0];
                 string[] record = r.Split('#');
 
-                // "hh:mm tt" pads the hour, so the text may be "07:00 AM" rather than the item
-                // "7:00 AM". The save path still parses it, since it splits on ':' and ' '.
-                befBreakList.Text = Convert.ToDateTime(record[2].ToString()).ToString("hh:mm tt");
-                aftBreakList.Text = Convert.ToDateTime(record[3].ToString()).ToString("hh:mm tt");
-                befLunchList.Text = Convert.ToDateTime(record[4].ToString()).ToString("hh:mm tt");
-                aftLunchList.Text = Convert.ToDateTime(record[5].ToString()).ToString("hh:mm tt");
-                befDinnerList.Text = Convert.ToDateTime(record[6].ToString()).ToString("hh:mm tt");
-                aftDinnerList.Text = Convert.ToDateTime(record[7].ToString()).ToString("hh:mm tt");
+                // "h:mm tt" leaves the hour unpadded, so the text is an item such as "7:00 AM", and
+                // each list is set to that item.
+                befBreakList.SelectedIndex = befBreakList.Items.IndexOf(Convert.ToDateTime(record[2].ToString()).ToString("h:mm tt"));
+                aftBreakList.SelectedIndex = aftBreakList.Items.IndexOf(Convert.ToDateTime(record[3].ToString()).ToString("h:mm tt"));
+                befLunchList.SelectedIndex = befLunchList.Items.IndexOf(Convert.ToDateTime(record[4].ToString()).ToString("h:mm tt"));
+                aftLunchList.SelectedIndex = aftLunchList.Items.IndexOf(Convert.ToDateTime(record[5].ToString()).ToString("h:mm tt"));
+                befDinnerList.SelectedIndex = befDinnerList.Items.IndexOf(Convert.ToDateTime(record[6].ToString()).ToString("h:mm tt"));
+                aftDinnerList.SelectedIndex = aftDinnerList.Items.IndexOf(Convert.ToDateTime(record[7].ToString()).ToString("h:mm tt"));
            
                 
                 night = record[8].ToString();
                 // Undo the midnight mapping so the list shows "12:00 AM".
                 if (night.Equals("23:59:00")) night = "00:00:00";
 
-                nightList.Text = Convert.ToDateTime(night).ToString("hh:mm tt");
+                nightList.SelectedIndex = nightList.Items.IndexOf(Convert.ToDateTime(night).ToString("h:mm tt"));
 
                 //show the saved schedule on the clock
                 drawClock(record[2], record[3], record[4], record[5], record[6], record[7], record[8]);

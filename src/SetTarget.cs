@@ -151,25 +151,25 @@ namespace PrilaLio
                     else // if saved units differ then user's current unit then convert and display
                     {
                         // The stored unit differs, so the stored values are taken as mmol/L and
-                        // multiplied by 18, for example 5.5 × 18 = 99.0. Each Value must land
-                        // inside the control's Minimum and Maximum, 1 to 350 from the designer, or
-                        // the setter throws; a stored 20.0 gives 360.
+                        // multiplied by 18, for example 5.5 × 18 = 99.0. A result above the
+                        // control's Maximum, 350 from the designer, is shown as 350; a stored 20.0
+                        // would give 360.
                         if (userUnit.Equals("mg/dL"))
                         {
-                            minBefBreakList.Value = Math.Round((Convert.ToDecimal(tar[2])) * 18, 1);
-                            maxBefBreakList.Value = Math.Round(Convert.ToDecimal(tar[3]) * 18, 1);
-                            minAftBreakList.Value = Math.Round(Convert.ToDecimal(tar[4]) * 18, 1);
-                            maxAftBreakList.Value = Math.Round(Convert.ToDecimal(tar[5]) * 18, 1);
-                            minBefLunchList.Value = Math.Round(Convert.ToDecimal(tar[6]) * 18, 1);
-                            maxBefLunchList.Value = Math.Round(Convert.ToDecimal(tar[7]) * 18, 1);
-                            minAftLunchList.Value = Math.Round(Convert.ToDecimal(tar[8]) * 18, 1);
-                            maxAftLunchList.Value = Math.Round(Convert.ToDecimal(tar[9]) * 18, 1);
-                            minBefDinnerList.Value = Math.Round(Convert.ToDecimal(tar[10]) * 18, 1);
-                            maxBefDinnerList.Value = Math.Round(Convert.ToDecimal(tar[11]) * 18, 1);
-                            minAftDinnerList.Value = Math.Round(Convert.ToDecimal(tar[12]) * 18, 1);
-                            maxAftDinnerList.Value = Math.Round(Convert.ToDecimal(tar[13]) * 18, 1);
-                            minNightList.Value = Math.Round(Convert.ToDecimal(tar[14]) * 18, 1);
-                            maxNightList.Value = Math.Round(Convert.ToDecimal(tar[15]) * 18, 1);
+                            minBefBreakList.Value = Math.Min(Math.Round((Convert.ToDecimal(tar[2])) * 18, 1), minBefBreakList.Maximum);
+                            maxBefBreakList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[3]) * 18, 1), maxBefBreakList.Maximum);
+                            minAftBreakList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[4]) * 18, 1), minAftBreakList.Maximum);
+                            maxAftBreakList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[5]) * 18, 1), maxAftBreakList.Maximum);
+                            minBefLunchList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[6]) * 18, 1), minBefLunchList.Maximum);
+                            maxBefLunchList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[7]) * 18, 1), maxBefLunchList.Maximum);
+                            minAftLunchList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[8]) * 18, 1), minAftLunchList.Maximum);
+                            maxAftLunchList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[9]) * 18, 1), maxAftLunchList.Maximum);
+                            minBefDinnerList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[10]) * 18, 1), minBefDinnerList.Maximum);
+                            maxBefDinnerList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[11]) * 18, 1), maxBefDinnerList.Maximum);
+                            minAftDinnerList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[12]) * 18, 1), minAftDinnerList.Maximum);
+                            maxAftDinnerList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[13]) * 18, 1), maxAftDinnerList.Maximum);
+                            minNightList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[14]) * 18, 1), minNightList.Maximum);
+                            maxNightList.Value = Math.Min(Math.Round(Convert.ToDecimal(tar[15]) * 18, 1), maxNightList.Maximum);
                         }
                         // Stored mg/dL values are divided by 18, for example 130 / 18 = 7.22,
                         // which rounds to 7.2. If userUnit is neither string, no branch runs and

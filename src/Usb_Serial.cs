@@ -70,10 +70,17 @@ namespace PrilaLio
 
         /// <summary>
         /// Starts the 9600 attempt and checks every 5 s whether a full transfer has arrived;
-        /// callers poll checkStatus for the result.
+        /// callers poll checkStatus for the result. An earlier import's timer, port and state are
+        /// released first.
         /// </summary>
         public static void readUSBSerialMeterData()
         {
+           if (waitTillDataRead != null) waitTillDataRead.Dispose();
+           if (meterPort != null && meterPort.IsOpen) meterPort.Close();
+           baudRate = 9600;
+           usbMeterData.Clear(); hexData.Clear(); hexHdrData.Clear();
+           dataLength = 0; byteCount = 0;
+           success = dataRead = readSuccess = operationComp = noData = timeout = false;
            openPort();
            
            waitTillDataRead = new System.Timers.Timer();
@@ -120,6 +127,7 @@ namespace PrilaLio
             // already answered.
             changeBR = new System.Timers.Timer();
             changeBR.Interval = 4000;
+            changeBR.AutoReset = false;
             changeBR.Enabled = true;
             changeBR.Elapsed += new ElapsedEventHandler(changePortBR);
         }
@@ -128,8 +136,9 @@ namespace PrilaLio
         {
             Byte[] sendbuffer;
 
-            // byteCount is 1 only if data arrived at 9600.
-            if (byteCount != 1)
+            // byteCount is 1 only if data arrived at 9600. Preferred and Choice meters go straight on
+            // to 19200.
+            if (byteCount != 1 && !mType.Equals("Preferred") && !mType.Equals("Choice"))
             {
                 changeBR.Stop();
                 sendbuffer = new Byte[] { 0x05 };
@@ -170,6 +179,7 @@ namespace PrilaLio
             // 4 s later, changePortBRR tries 19200 unless the meter answered at 9600 or 1200.
             changeBRh = new System.Timers.Timer();
             changeBRh.Interval = 4000;
+            changeBRh.AutoReset = false;
             changeBRh.Enabled = true;
             changeBRh.Elapsed += new ElapsedEventHandler(changePortBRR);
         }
@@ -204,6 +214,7 @@ namespace PrilaLio
                     catch (Exception exe)
                     {
                         Debug.WriteLine("Open port exception: " + exe.Message);
+                        timeout = true;
                     }
                 }
                 else
@@ -258,13 +269,16 @@ namespace PrilaLio
                     Debug.WriteLine("Number of records : " + nRecords);
 
                     // The header must contain this byte sequence and report at least one record
-                    // before the body is decoded. A header without it is reported as a timeout.
+                    // before the body is decoded. A header without it is reported as a timeout, and
+                    // one that reports no records as no data.
                     if ((nRecords != 0) && hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4"))
                     {
                         extractHex.setUserInfo(uid, meterName);
                         readSuccess = extractHex.decipherMeterData(hexData, nRecords);
                         operationComp = true;
                     }
+                    if ((nRecords == 0) && hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4"))
+                        noData = true;
                     if (!hexHdrData.ToString().Contains("FA 5A F1 F2 FA 5A F3 F4"))
                         timeout = true;
                 }

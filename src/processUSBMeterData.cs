@@ -26,11 +26,13 @@ namespace PrilaLio
         /// <summary>
         /// Each line should hold 8 comma-separated fields: 1 year, 2 month, 3 day, 4 hour, 5
         /// minute, 6 value or Lo/Hi, 7 unit. Lines that contain "Glucose" or have a different field
-        /// count are skipped. The success flags are never reset, so they stay set across lines and
-        /// across calls on the same instance.
+        /// count are skipped. The success flags are reset on each call and stay set across its
+        /// lines.
         /// </summary>
         public bool getGlucoseRecords(string usbMeterData, int uid, string meterName)
         {
+            success = new bool[2];
+            dataUploaded = false;
 
             bool isDupl = false;
             string checkDuplicateQuery = "";
@@ -95,7 +97,7 @@ namespace PrilaLio
                             if (rcrdLine[7].Contains("mmol/L"))
                             {
                                 mmolReading = rcrdLine[6];
-                                mmolValue = Math.Round((Convert.ToDouble(mmolReading) * 18));
+                                mmolValue = Math.Round((Convert.ToDouble(mmolReading, System.Globalization.CultureInfo.InvariantCulture) * 18));
                             }
                         }
 
@@ -110,7 +112,7 @@ namespace PrilaLio
                             query = "Insert into User_Meter_Data values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10)";
                             // No column list is given, so these eleven values must follow the
                             // table's column order.
-                            success[0] = executeQuery(query, uid.ToString(), meterName, merediem, rcrdLine[1], rcrdLine[2], rcrdLine[4], rcrdLine[3], rcrdLine[5], "", rcrdLine[6].Substring(0, 2), rcrdLine[7]);
+                            success[0] = executeQuery(query, uid.ToString(), meterName, merediem, rcrdLine[1], rcrdLine[2], rcrdLine[4], rcrdLine[3], rcrdLine[5], "", rcrdLine[6], rcrdLine[7]);
                             
                             if (success[0])
                             {

@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
+using System.Collections;
+using System.Configuration.Install;
+using System.Globalization;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace PrilaLio.Tests
@@ -15,6 +19,11 @@ namespace PrilaLio.Tests
                 Assert.NotNull(Db.Scalar("Select count(*) from " + table));
             object sample = Db.Scalar("Select m.MeterName from Meter_Info m, Profile_Info p where m.userId = p.UserId and p.FirstName = 'Sample'");
             Assert.Equal("SampleMeter", sample);
+
+            // A server that cannot be reached fails the install.
+            CustomInstaller installer = new CustomInstaller();
+            installer.Context = new InstallContext(null, new[] { "servername=127.0.0.1,1" });
+            Assert.ThrowsAny<Exception>(() => installer.Install(new Hashtable()));
         }
 
         [Fact]
@@ -37,6 +46,21 @@ namespace PrilaLio.Tests
             Assert.True(new processUSBMeterData().getGlucoseRecords(transfer, other, "usbMeter"));
             Assert.Equal("100 mg/dL", Db.Scalar("Select AfterBreakRead from User_Glucose_Readings where userId = @p0", other));
             Assert.Equal(2, Db.Count("User_Glucose_Readings_MMOL", other));
+            Assert.Equal(2, Db.Count("User_Meter_Data", other));
+            Assert.Equal("100", Db.Scalar("Select GlucoseLowByte from User_Meter_Data where userId = @p0 and Minute = '30'", other));
+
+            // A dotted mmol/L reading under a comma-decimal culture is 5.6, that is 101 mg/dL.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(new processUSBMeterData().getGlucoseRecords("1,2020,3,1,8,30,5.6,mmol_L", other, "mmolMeter"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(101.0, Db.Scalar("Select Reading from User_Glucose_Readings where userId = @p0 and MeterName = 'mmolMeter'", other));
         }
 
         [Fact]
@@ -44,16 +68,18 @@ namespace PrilaLio.Tests
         {
             int uid = Db.NewUser("Hex");
             ExtractData extract = new ExtractData();
-            StringBuilder header = new StringBuilder("F5 A5 F5 F6 F5 A5 F7 F8 FA 5A F1 F2 FA 5A F3 F4 00 00 00 02 00 00 00 00 ");
-            // 2020-03-01 08:30 AM, 100 mg/dL; 2020-03-01 2:05 PM, 200 mg/dL.
-            StringBuilder records = new StringBuilder("14 38 01 1E 00 64 94 32 01 05 00 C8 ");
+            StringBuilder header = new StringBuilder("F5 A5 F5 F6 F5 A5 F7 F8 FA 5A F1 F2 FA 5A F3 F4 00 00 00 03 00 00 00 00 ");
+            // 2020-03-01 08:30 AM, 100 mg/dL; 2020-03-01 2:05 PM, 200 mg/dL; 2020-03-02 08:30 AM,
+            // 300 mg/dL (high byte 1).
+            StringBuilder records = new StringBuilder("14 38 01 1E 00 64 94 32 01 05 00 C8 14 38 02 1E 01 2C ");
 
             int count = extract.getRecordCount(header);
             extract.setUserInfo(uid, "hexMeter");
             Assert.True(extract.decipherMeterData(records, count));
 
-            Assert.Equal(2, Db.Count("User_Meter_Data", uid));
+            Assert.Equal(3, Db.Count("User_Meter_Data", uid));
             Assert.Equal("100 mg/dL", Db.Scalar("Select BefBreakRead from User_Glucose_Readings where userId = @p0 and Date = '20200301 08:30:00'", uid));
+            Assert.Equal("300 mg/dL", Db.Scalar("Select BefBreakRead from User_Glucose_Readings where userId = @p0 and Date = '20200302 08:30:00'", uid));
             Assert.Equal("200 mg/dL", Db.Scalar("Select AfterLunRead from User_Glucose_Readings where userId = @p0 and Date = '20200301 14:05:00'", uid));
             Assert.Equal("11.1 mmol/L", Db.Scalar("Select AfterLunRead from User_Glucose_Readings_MMOL where userId = @p0 and AfterLunRead is not null", uid));
         }

@@ -53,6 +53,9 @@ namespace PrilaLio.Tests
             ComboBox meters = Ui.Get<ComboBox>(pick, "meterNameCombo");
             Assert.Equal("SampleMeter : Autocode : AC0001", meters.Items[1]);
             meters.SelectedIndex = 1;
+            meters.SelectedIndex = 0;
+            Assert.Equal("Please select your meter", Ui.Click(Ui.Get<Button>(pick, "okBtn")).Single());
+            meters.SelectedIndex = 1;
             Ui.Click(Ui.Get<Button>(pick, "okBtn"));
 
             HomePage home = Ui.Open<HomePage>();
@@ -164,6 +167,13 @@ namespace PrilaLio.Tests
             Chart clock = Ui.Get<Chart>(schedule, "showUserSchedule");
             Assert.Equal(24, clock.Series[0].Points.Sum(p => p.YValues[0]));
             Assert.NotNull(Ui.Open<HomePage>());
+
+            // Opened again, the saved times stand on their items, and the arrows move from there.
+            schedule = Screen<SetSchedule>(uid, "mg/dL");
+            Ui.Show(schedule);
+            Assert.Equal("5:00 AM", Ui.Get<DomainUpDown>(schedule, "befBreakList").Text);
+            Ui.Get<DomainUpDown>(schedule, "aftLunchList").UpButton();
+            Assert.Equal("3:00 PM", Ui.Get<DomainUpDown>(schedule, "aftLunchList").Text);
         }
 
         [Fact]
