@@ -78,8 +78,11 @@ namespace PrilaLio
            if (waitTillDataRead != null) waitTillDataRead.Dispose();
            if (meterPort != null && meterPort.IsOpen) meterPort.Close();
            baudRate = 9600;
-           usbMeterData.Clear(); hexData.Clear(); hexHdrData.Clear();
-           dataLength = 0; byteCount = 0;
+           usbMeterData.Clear();
+           hexData.Clear();
+           hexHdrData.Clear();
+           dataLength = 0;
+           byteCount = 0;
            success = dataRead = readSuccess = operationComp = noData = timeout = false;
            openPort();
            
