@@ -178,6 +178,7 @@ namespace PrilaLio
             bool[] checkStatus= new bool[2]{true, true};
             int index=0;
             int count = 0;
+            checkRcrd.queryFailed = false;
 
             //Counter to check if at least one data has the correct info. This data would sometimes indicate whether the meter contains no data or an error occured during transfer.
             for (int i=0; i<numRecords;i++)
@@ -209,7 +210,7 @@ namespace PrilaLio
                         checkStatus[1] = false;
                     }
                 }
-                if (checkStatus[0] && checkStatus[1])
+                if (checkStatus[0] && checkStatus[1] && !checkRcrd.queryFailed)
                 {
                     readDataFromMeter = true;
                 }

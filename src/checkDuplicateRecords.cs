@@ -10,10 +10,12 @@ namespace PrilaLio
     class checkDuplicateRecords
     {
         private String conStr = System.Configuration.ConfigurationManager.ConnectionStrings["localConnectionString"].ConnectionString;
+        public bool queryFailed = false;
 
         /// <summary>
-        /// Returns true when the query yields at least one row. A failure while executing is logged
-        /// and reported as false; a failure in Open is outside the try and reaches the caller.
+        /// Returns true when the query yields at least one row. A failure while executing is logged,
+        /// sets queryFailed and is reported as true, so no insert follows it; a failure in Open is
+        /// outside the try and reaches the caller.
         /// </summary>
         public bool checkDuplicateGlucRec(String query)
         {
@@ -41,6 +43,8 @@ namespace PrilaLio
             catch (Exception dbE)
             {
                 Debug.WriteLine("Check Duplicate Glucose Records, Database Exception: " + dbE.Message);
+                queryFailed = true;
+                record = true;
             }
             finally
             {

@@ -16,6 +16,7 @@ namespace PrilaLio
         static string readingSelectQueryMmol;
         bool[] success = new bool[2];
         bool dataUploaded = false;
+        bool checkFailed = false;
         dbConnectivity dbConnection = new dbConnectivity();
         checkDuplicateRecords checkRcrd = new checkDuplicateRecords();
         int hour;
@@ -33,6 +34,7 @@ namespace PrilaLio
         {
             success = new bool[2];
             dataUploaded = false;
+            checkFailed = false;
 
             bool isDupl = false;
             string checkDuplicateQuery = "";
@@ -284,7 +286,7 @@ namespace PrilaLio
                     }
                 }
             }
-            if(success[0] && success[1])
+            if(success[0] && success[1] && !checkFailed)
             {
                 dataUploaded = true;
             }
@@ -329,7 +331,10 @@ namespace PrilaLio
                 catch (Exception ex)
                 {
                     Debug.WriteLine(ex.Message);
-                    return false;
+                    // A failed existence check counts as a row found, so nothing is inserted on
+                    // it, and the call reports that the data was not uploaded.
+                    checkFailed |= readRows;
+                    return readRows;
                 }
             }
         }
