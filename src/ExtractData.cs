@@ -111,59 +111,55 @@ namespace PrilaLio
         {
             string userRecord = "";
             bool invalidRecord = false;
-            string[] decodedDate = new string[9];
+            string[] decodedFields = new string[9];
 
-            string monthHex = Convert.ToString(Convert.ToInt32(record.Substring(0, 2), 16), 2);
-            while (monthHex.Length != 8)
-                monthHex = "0" + monthHex;
+            string meridiemYearBits = Convert.ToString(Convert.ToInt32(record.Substring(0, 2), 16), 2);
+            while (meridiemYearBits.Length != 8)
+                meridiemYearBits = "0" + meridiemYearBits;
 
-            if (monthHex.Substring(0, 1).Equals("0")) decodedDate[0] = "AM";
-            else decodedDate[0] = "PM";
+            if (meridiemYearBits.Substring(0, 1).Equals("0")) decodedFields[0] = "AM";
+            else decodedFields[0] = "PM";
 
-            decodedDate[1] = Convert.ToString(Convert.ToInt32(monthHex.Substring(1, 7), 2));
-            if (decodedDate[1].Length == 2) decodedDate[1] = "20" + decodedDate[1];
-            if (decodedDate[1].Length == 1) decodedDate[1] = "200" + decodedDate[1];
+            decodedFields[1] = Convert.ToString(Convert.ToInt32(meridiemYearBits.Substring(1, 7), 2));
+            if (decodedFields[1].Length == 2) decodedFields[1] = "20" + decodedFields[1];
+            if (decodedFields[1].Length == 1) decodedFields[1] = "200" + decodedFields[1];
 
-            string dayNightHex = Convert.ToString(Convert.ToInt32(record.Substring(3, 2), 16), 2);
-            while (dayNightHex.Length != 8)
-                dayNightHex = "0" + dayNightHex;
+            string monthHourBits = Convert.ToString(Convert.ToInt32(record.Substring(3, 2), 16), 2);
+            while (monthHourBits.Length != 8)
+                monthHourBits = "0" + monthHourBits;
 
-            decodedDate[2] = Convert.ToString(Convert.ToInt32(dayNightHex.Substring(0, 4), 2));
-            if(Convert.ToInt32(decodedDate[2])>12 || Convert.ToInt32(decodedDate[2])==0)
+            decodedFields[2] = Convert.ToString(Convert.ToInt32(monthHourBits.Substring(0, 4), 2));
+            if(Convert.ToInt32(decodedFields[2])>12 || Convert.ToInt32(decodedFields[2])==0)
             {
                 invalidRecord = true;
             }
 
-            decodedDate[3] = Convert.ToString(Convert.ToInt32(dayNightHex.Substring(4, 4), 2));
-            if (Convert.ToInt32(decodedDate[3]) > 12 || Convert.ToInt32(decodedDate[3]) == 0)
+            decodedFields[3] = Convert.ToString(Convert.ToInt32(monthHourBits.Substring(4, 4), 2));
+            if (Convert.ToInt32(decodedFields[3]) > 12 || Convert.ToInt32(decodedFields[3]) == 0)
             {
                 invalidRecord = true;
             }
 
-            string dayHex = Convert.ToString(Int32.Parse(record.Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
-            decodedDate[4] = dayHex;
-            if (Convert.ToInt32(decodedDate[4]) > 31 || Convert.ToInt32(decodedDate[4]) == 0)
+            decodedFields[4] = Convert.ToString(Int32.Parse(record.Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
+            if (Convert.ToInt32(decodedFields[4]) > 31 || Convert.ToInt32(decodedFields[4]) == 0)
             {
                 invalidRecord = true;
             }
 
-            string minHex = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
-            decodedDate[5] = minHex;
-            if (Convert.ToInt32(decodedDate[5]) > 59)
+            decodedFields[5] = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
+            if (Convert.ToInt32(decodedFields[5]) > 59)
             {
                 invalidRecord = true;
             }
 
-            string hourHex = Convert.ToString(Int32.Parse(record.Substring(12, 2), System.Globalization.NumberStyles.HexNumber));
-            decodedDate[6] = hourHex;
+            decodedFields[6] = Convert.ToString(Int32.Parse(record.Substring(12, 2), System.Globalization.NumberStyles.HexNumber));
 
-            string glucHex = Convert.ToString(Int32.Parse(record.Substring(15, 2), System.Globalization.NumberStyles.HexNumber));
-            decodedDate[7] = glucHex;
+            decodedFields[7] = Convert.ToString(Int32.Parse(record.Substring(15, 2), System.Globalization.NumberStyles.HexNumber));
 
 
             if (!invalidRecord)
             {
-                userRecord = uid + "','" + meterName + "','" + decodedDate[0] + "','" + decodedDate[1] + "','" + decodedDate[2] + "','" + decodedDate[3] + "','" + decodedDate[4] + "','" + decodedDate[5] + "','" + decodedDate[6] + "','" + decodedDate[7] + "','mg/dL'";
+                userRecord = uid + "','" + meterName + "','" + decodedFields[0] + "','" + decodedFields[1] + "','" + decodedFields[2] + "','" + decodedFields[3] + "','" + decodedFields[4] + "','" + decodedFields[5] + "','" + decodedFields[6] + "','" + decodedFields[7] + "','mg/dL'";
                 index++;
             }
             else {
@@ -267,10 +263,10 @@ namespace PrilaLio
         {
             bool read = false;
             string q1="";
-            int time = 0;
+            int mgdlValue = 0;
             string[] rdIntrvl = new string[2];
             string[] rcrd = record.Split(',');
-            string h_val = "", mmol_val ="", reading="";
+            string mmolReading = "", mmolQuery ="", reading="";
 
 
             //rcrd[2] is MER, rcrd[3] is Year, rcrd[4] is month, rcrd[5] is Hour, rcrd[6] is day, rcrd[7] is minute
@@ -289,39 +285,38 @@ namespace PrilaLio
                                                 0);
 
             // Glucose reading readings,
-            time = (int)(Int32.Parse(rcrd[9].Substring(1, rcrd[9].Length - 2)));
-            int hiByte = (int)(Int32.Parse(rcrd[8].Substring(1, rcrd[8].Length - 2)));
+            mgdlValue = Int32.Parse(rcrd[9].Substring(1, rcrd[9].Length - 2));
+            int hiByte = Int32.Parse(rcrd[8].Substring(1, rcrd[8].Length - 2));
             if (hiByte == 1)
             {
-                time = time + 256;
+                mgdlValue = mgdlValue + 256;
             }
 
             if (hiByte == 2)
             {
-                time = time + 512;
+                mgdlValue = mgdlValue + 512;
             }
-            if ((hiByte == 255 && time == 255) || hiByte >= 3)
+            if ((hiByte == 255 && mgdlValue == 255) || hiByte >= 3)
             {
-                time = 0;
-                h_val = "0";
+                mgdlValue = 0;
+                mmolReading = "0";
                 reading = "Hi";
             }
-            if(hiByte==0 && time==0)
+            if(hiByte==0 && mgdlValue==0)
             {
-                time = 0;
-                h_val = "0";
+                mgdlValue = 0;
+                mmolReading = "0";
                 reading = "Lo";
             }
             
 
-            h_val = Convert.ToString(Math.Round(Convert.ToDouble(time)/18,1));
-            if (Convert.ToString(h_val).Contains(','))
+            mmolReading = Convert.ToString(Math.Round(Convert.ToDouble(mgdlValue)/18,1));
+            if (mmolReading.Contains(','))
             {
-                h_val=h_val.Replace(',', '.');
+                mmolReading=mmolReading.Replace(',', '.');
             }
 
-            DateTime[] scheduleArr = new DateTime[7];
-            scheduleArr = getUserSchedule(readingTime);
+            DateTime[] scheduleArr = getUserSchedule(readingTime);
 
             // Identifying the rcrd with respect to which time interval it falls under.
             if (readingTime > scheduleArr[0] && readingTime <= scheduleArr[1])
@@ -348,35 +343,35 @@ namespace PrilaLio
             }
             Debug.WriteLine("timedrcd = "+rdIntrvl[0]);
             bool read2;
-            q1 = "Select * from User_Glucose_Readings where userId = '" + uid + "' and MeterName = '" + meterName + "' and Date = '" + rdIntrvl[0]+"' and Reading = '"+time+"'";
+            q1 = "Select * from User_Glucose_Readings where userId = '" + uid + "' and MeterName = '" + meterName + "' and Date = '" + rdIntrvl[0]+"' and Reading = '"+mgdlValue+"'";
             read2 = checkRcrd.checkDuplicateGlucRec(q1);
             Debug.WriteLine(q1 + " : " + read2);
             if (!read2)
             {
-                if ((hiByte == 0 && time == 0) || (hiByte==255 && time== 255) || hiByte >= 3)
+                if ((hiByte == 0 && mgdlValue == 0) || (hiByte==255 && mgdlValue== 255) || hiByte >= 3)
                 {
                     query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + rdIntrvl[1] + ", Reading, Unit) values ('" + uid 
                                                                                                                              + "','" + meterName + "','" + rdIntrvl[0] 
-                                                                                                                             + "','" + reading + " mg/dL','" + time + "','mg/dL')";
-                    mmol_val = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + rdIntrvl[1] 
+                                                                                                                             + "','" + reading + " mg/dL','" + mgdlValue + "','mg/dL')";
+                    mmolQuery = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + rdIntrvl[1] 
                                                                     + ", Reading, Unit) values ('" + uid 
                                                                     + "','" + meterName + "','" + rdIntrvl[0] 
-                                                                    + "','" + reading + " mmol/L','" + h_val + "','mg/dL')";
+                                                                    + "','" + reading + " mmol/L','" + mmolReading + "','mg/dL')";
                 }
                 else
                 {
                     query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + rdIntrvl[1] + ", Reading, Unit) values ('" + uid 
                                                                                                                              + "','" + meterName + "','" + rdIntrvl[0] 
-                                                                                                                             + "','" + time + " mg/dL','" + time + "','mg/dL')";
-                    mmol_val = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + rdIntrvl[1] 
+                                                                                                                             + "','" + mgdlValue + " mg/dL','" + mgdlValue + "','mg/dL')";
+                    mmolQuery = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + rdIntrvl[1] 
                                                                     + ", Reading, Unit) values ('" + uid 
                                                                     + "','" + meterName + "','" + rdIntrvl[0] 
-                                                                    + "','" + h_val + " mmol/L','" + h_val + "','mg/dL')";
+                                                                    + "','" + mmolReading + " mmol/L','" + mmolReading + "','mg/dL')";
                 }
 
                 Debug.WriteLine(query);
-                Debug.WriteLine(mmol_val);
-                if (dbConnection.connectToDB(query) && dbConnection.connectToDB(mmol_val))
+                Debug.WriteLine(mmolQuery);
+                if (dbConnection.connectToDB(query) && dbConnection.connectToDB(mmolQuery))
                     read = true;
             }
             else

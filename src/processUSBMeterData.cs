@@ -41,10 +41,9 @@ namespace PrilaLio
             object[] queryValues = null;
             object[] mmolQueryValues = null;
             object[] readingValues;
-            string data = usbMeterData;
-            string[] lst = data.Split('\n');
+            string[] lst = usbMeterData.Split('\n');
             
-            double mmolValue = 0;
+            double mgdlValue = 0;
             string mmolReading = "0";
         
             string[] rcrdLine;
@@ -57,8 +56,7 @@ namespace PrilaLio
 
                 if (!s.Contains("Glucose"))
                 {
-                    string dt = s;
-                    rcrdLine =dt.Split(',');
+                    rcrdLine =s.Split(',');
                     if (rcrdLine.Length == 8)
                     {
                         hour = Convert.ToInt32(rcrdLine[4]);
@@ -82,7 +80,7 @@ namespace PrilaLio
                         // Lo and Hi readings carry no number, so both converted values are 0.
                         if (rcrdLine[6].Contains("Lo") || rcrdLine[6].Contains("Hi"))
                         {
-                            mmolValue = 0;
+                            mgdlValue = 0;
                             mmolReading = "0";
                         }
                         else
@@ -90,16 +88,15 @@ namespace PrilaLio
                             // mg/dL is divided by 18 and rounded to one decimal, so 100 gives 5.6.
                             if (rcrdLine[7].Contains("mg/dL"))
                             {
-                                mmolValue = Convert.ToDouble(rcrdLine[6]);
-                                mmolReading = Convert.ToString(Math.Round((mmolValue / 18), 1));
+                                mgdlValue = Convert.ToDouble(rcrdLine[6]);
+                                mmolReading = Convert.ToString(Math.Round((mgdlValue / 18), 1));
                             }
 
-                            // mmolValue here holds the mg/dL figure: mmol/L times 18, rounded to a
-                            // whole number, so 5.6 gives 101.
+                            // mmol/L times 18, rounded to a whole number, so 5.6 gives 101.
                             if (rcrdLine[7].Contains("mmol/L"))
                             {
                                 mmolReading = rcrdLine[6];
-                                mmolValue = Math.Round((Convert.ToDouble(mmolReading, System.Globalization.CultureInfo.InvariantCulture) * 18));
+                                mgdlValue = Math.Round((Convert.ToDouble(mmolReading, System.Globalization.CultureInfo.InvariantCulture) * 18));
                             }
                         }
 
@@ -202,7 +199,7 @@ namespace PrilaLio
                             {
                                 query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                     "values (@p0, @p1, @p2, @p3, @p4, @p5)";
-                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " " + rcrdLine[7], mmolValue.ToString(), rcrdLine[7] };
+                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " " + rcrdLine[7], mgdlValue.ToString(), rcrdLine[7] };
                                 mmolQuery = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                     "values (@p0, @p1, @p2, @p3, @p4, @p5)";
                                 mmolQueryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " mmol/L ", mmolReading, rcrdLine[7] };
@@ -211,7 +208,7 @@ namespace PrilaLio
                             {
                                 query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                      "values (@p0, @p1, @p2, @p3, @p4, @p5)";
-                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mmolValue + " " + rcrdLine[7], mmolValue.ToString(), rcrdLine[7] };
+                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mgdlValue + " " + rcrdLine[7], mgdlValue.ToString(), rcrdLine[7] };
                                 mmolQuery = "Insert into User_Glucose_Readings_MMOL (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                     "values (@p0, @p1, @p2, @p3, @p4, @p5)";
                                 mmolQueryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mmolReading + " mmol/L ", mmolReading, rcrdLine[7] };
@@ -228,7 +225,7 @@ namespace PrilaLio
                                 mmolQueryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " " + rcrdLine[7], mmolReading, rcrdLine[7] };
                                 query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                      "values (@p0, @p1, @p2, @p3, @p4, @p5)";
-                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " mg/dL ", mmolValue.ToString(), rcrdLine[7] };
+                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], rcrdLine[6].Substring(0, 2) + " mg/dL ", mgdlValue.ToString(), rcrdLine[7] };
                             }
                             else
                             {
@@ -239,7 +236,7 @@ namespace PrilaLio
                                 mmolQueryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mmolReading + " " + rcrdLine[7], mmolReading, rcrdLine[7] };
                                 query = "Insert into User_Glucose_Readings (userId, MeterName, Date," + timedRcrd[1] + ", Reading, Unit) " +
                                      "values (@p0, @p1, @p2, @p3, @p4, @p5)";
-                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mmolValue + " mg/dL ", mmolValue.ToString(), rcrdLine[7] };
+                                queryValues = new object[] { uid.ToString(), meterName, timedRcrd[0], mgdlValue + " mg/dL ", mgdlValue.ToString(), rcrdLine[7] };
                             }
                         }
 
