@@ -57,7 +57,7 @@ namespace PrilaLio
             this.minBefBreakList = new System.Windows.Forms.NumericUpDown();
             this.saveBGTarget = new System.Windows.Forms.Button();
             this.maxNight = new System.Windows.Forms.Label();
-            this.targetHeaidng = new System.Windows.Forms.Label();
+            this.targetHeading = new System.Windows.Forms.Label();
             this.minNight = new System.Windows.Forms.Label();
             this.night = new System.Windows.Forms.Label();
             this.maxAftDinner = new System.Windows.Forms.Label();
@@ -75,7 +75,7 @@ namespace PrilaLio
             this.afterBreak = new System.Windows.Forms.Label();
             this.befBreak = new System.Windows.Forms.Label();
             this.targetText = new System.Windows.Forms.Label();
-            this.minBefunch = new System.Windows.Forms.Label();
+            this.minBefLunch = new System.Windows.Forms.Label();
             this.befLunch = new System.Windows.Forms.Label();
             this.maxAftBreak = new System.Windows.Forms.Label();
             this.minAftBreak = new System.Windows.Forms.Label();
@@ -598,16 +598,16 @@ namespace PrilaLio
             this.maxNight.TabIndex = 92;
             this.maxNight.Text = "Maximum";
             // 
-            // targetHeaidng
+            // targetHeading
             // 
-            this.targetHeaidng.AutoSize = true;
-            this.targetHeaidng.BackColor = System.Drawing.Color.Transparent;
-            this.targetHeaidng.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.targetHeaidng.Location = new System.Drawing.Point(135, 124);
-            this.targetHeaidng.Name = "targetHeaidng";
-            this.targetHeaidng.Size = new System.Drawing.Size(113, 16);
-            this.targetHeaidng.TabIndex = 94;
-            this.targetHeaidng.Text = "Set My Targets";
+            this.targetHeading.AutoSize = true;
+            this.targetHeading.BackColor = System.Drawing.Color.Transparent;
+            this.targetHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.targetHeading.Location = new System.Drawing.Point(135, 124);
+            this.targetHeading.Name = "targetHeading";
+            this.targetHeading.Size = new System.Drawing.Size(113, 16);
+            this.targetHeading.TabIndex = 94;
+            this.targetHeading.Text = "Set My Targets";
             // 
             // minNight
             // 
@@ -796,16 +796,16 @@ namespace PrilaLio
             this.targetText.TabIndex = 95;
             this.targetText.Text = "Targets should be set by you and your health care professional.";
             // 
-            // minBefunch
+            // minBefLunch
             // 
-            this.minBefunch.AutoSize = true;
-            this.minBefunch.BackColor = System.Drawing.Color.Transparent;
-            this.minBefunch.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.minBefunch.Location = new System.Drawing.Point(368, 361);
-            this.minBefunch.Name = "minBefunch";
-            this.minBefunch.Size = new System.Drawing.Size(61, 16);
-            this.minBefunch.TabIndex = 79;
-            this.minBefunch.Text = "Minimum";
+            this.minBefLunch.AutoSize = true;
+            this.minBefLunch.BackColor = System.Drawing.Color.Transparent;
+            this.minBefLunch.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.minBefLunch.Location = new System.Drawing.Point(368, 361);
+            this.minBefLunch.Name = "minBefLunch";
+            this.minBefLunch.Size = new System.Drawing.Size(61, 16);
+            this.minBefLunch.TabIndex = 79;
+            this.minBefLunch.Text = "Minimum";
             // 
             // befLunch
             // 
@@ -890,7 +890,7 @@ namespace PrilaLio
             this.Controls.Add(this.minBefBreakList);
             this.Controls.Add(this.saveBGTarget);
             this.Controls.Add(this.maxNight);
-            this.Controls.Add(this.targetHeaidng);
+            this.Controls.Add(this.targetHeading);
             this.Controls.Add(this.minNight);
             this.Controls.Add(this.night);
             this.Controls.Add(this.maxAftDinner);
@@ -908,7 +908,7 @@ namespace PrilaLio
             this.Controls.Add(this.afterBreak);
             this.Controls.Add(this.befBreak);
             this.Controls.Add(this.targetText);
-            this.Controls.Add(this.minBefunch);
+            this.Controls.Add(this.minBefLunch);
             this.Controls.Add(this.befLunch);
             this.Controls.Add(this.maxAftBreak);
             this.Controls.Add(this.minAftBreak);
@@ -969,7 +969,7 @@ namespace PrilaLio
         private System.Windows.Forms.NumericUpDown minBefBreakList;
         private System.Windows.Forms.Button saveBGTarget;
         private System.Windows.Forms.Label maxNight;
-        private System.Windows.Forms.Label targetHeaidng;
+        private System.Windows.Forms.Label targetHeading;
         private System.Windows.Forms.Label minNight;
         private System.Windows.Forms.Label night;
         private System.Windows.Forms.Label maxAftDinner;
@@ -987,7 +987,7 @@ namespace PrilaLio
         private System.Windows.Forms.Label afterBreak;
         private System.Windows.Forms.Label befBreak;
         private System.Windows.Forms.Label targetText;
-        private System.Windows.Forms.Label minBefunch;
+        private System.Windows.Forms.Label minBefLunch;
         private System.Windows.Forms.Label befLunch;
         private System.Windows.Forms.Label maxAftBreak;
         private System.Windows.Forms.Label minAftBreak;

@@ -116,22 +116,22 @@ namespace PrilaLio
         {
             // Returns true when the user has no User_BG_Target row and false when one exists. A
             // load of 0 also fills the controls from that row, or with no row the defaults for the
-            // unit. This local hides the field of the same name.
-            bool flag = true;
-            string pol = "Select * from User_BG_Target where userId = '" + uid + "'";
-            StringBuilder st = rd.select(pol);
-            if (!st.ToString().Equals(""))
+            // unit.
+            bool noTargetRow = true;
+            string query = "Select * from User_BG_Target where userId = '" + uid + "'";
+            StringBuilder targets = rd.select(query);
+            if (!targets.ToString().Equals(""))
             {
-                flag = false;
+                noTargetRow = false;
                 if (load == 0)
                 {
                     // Only the first line of the result is read, and its fields are split on '#'.
-                    string[] word = st.ToString().Split('\n');
-                    string[] tar = word[0].Split('#');
+                    string[] rows = targets.ToString().Split('\n');
+                    string[] tar = rows[0].Split('#');
                     // Indices 2 to 15 follow the target column order of the insert statement, and
                     // index 16 holds the stored unit. userUnit must already be set; a null here
                     // throws.
-                    if (userUnit.Equals(tar[16].ToString()))  //if target set in units then display all value in respective units.
+                    if (userUnit.Equals(tar[16]))  //if target set in units then display all value in respective units.
                     {
                         minBefBreakList.Value = Convert.ToDecimal(tar[2]);
                         maxBefBreakList.Value = Convert.ToDecimal(tar[3]);
@@ -294,7 +294,7 @@ namespace PrilaLio
 
                 }
             }
-            return flag;
+            return noTargetRow;
         }
 
 
