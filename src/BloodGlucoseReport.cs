@@ -187,8 +187,7 @@ namespace PrilaLio
                 if (toDate < fromDate)
                 {
                     //switch From Date and To Date
-                    DateTime temp = new DateTime();
-                    temp = fromDate;
+                    DateTime temp = fromDate;
                     fromDate = toDate;
                     toDate = temp;
                 }

@@ -197,8 +197,7 @@ namespace PrilaLio
                 // reverse order are swapped.
                 if (toDate < fromDate)
                 {
-                    DateTime tempTime = new DateTime();
-                    tempTime = fromDate;
+                    DateTime tempTime = fromDate;
                     fromDate = toDate;
                     toDate = tempTime;
                 }

@@ -32,10 +32,10 @@ namespace PrilaLio
             "Delete from Profile_Info where userId = @userId"
             };
 
-            SqlConnection conning = new SqlConnection(conStr);
+            SqlConnection conn = new SqlConnection(conStr);
             // Opened outside the try, so a connection failure reaches the caller instead of
             // returning false.
-            conning.Open();
+            conn.Open();
 
             try
             {
@@ -43,9 +43,9 @@ namespace PrilaLio
                 // so rows removed before a throwing statement stay deleted.
                 for (int i = 0; i < queryStr.Length; i++)
                 {
-                    SqlCommand myCommand1 = new SqlCommand(queryStr[i], conning);
-                    myCommand1.Parameters.AddWithValue("@userId", uid.ToString());
-                    myCommand1.ExecuteNonQuery();
+                    SqlCommand cmd = new SqlCommand(queryStr[i], conn);
+                    cmd.Parameters.AddWithValue("@userId", uid.ToString());
+                    cmd.ExecuteNonQuery();
                 }
             }
             catch (Exception e)
@@ -56,7 +56,7 @@ namespace PrilaLio
             }
             finally
             {
-                conning.Close();
+                conn.Close();
             }
 
             return deleted;

@@ -57,21 +57,20 @@ namespace PrilaLio
         {
             if (meterNameCombo.SelectedIndex != 0)
             {
-                string[] temp = meterNameCombo.Text.Split(' ');
-                string mT = temp[2];
-                mType = mT;
+                string[] words = meterNameCombo.Text.Split(' ');
+                mType = words[2];
                 meterSelected = true;
 
-                if (mT.Equals("Autocode"))
+                if (mType.Equals("Autocode"))
                     selMeterPicture.Image = global::PrilaLio.Properties.Resources.Meters_AC;
 
-                if (mT.Equals("Voice"))
+                if (mType.Equals("Voice"))
                     selMeterPicture.Image = global::PrilaLio.Properties.Resources.Meters_Voice;
 
-                if (mT.Equals("Pocket"))
+                if (mType.Equals("Pocket"))
                     selMeterPicture.Image = global::PrilaLio.Properties.Resources.Meters_Pkt;
 
-                if (mT.Equals("Preferred"))
+                if (mType.Equals("Preferred"))
                     selMeterPicture.Image = global::PrilaLio.Properties.Resources.Meters_Prfrd;
             }
             else meterSelected = false;
@@ -101,17 +100,17 @@ namespace PrilaLio
         {
             if(meterSelected)
             {
-                string[] temp1 = meterNameCombo.Text.Split(' ');
+                string[] words = meterNameCombo.Text.Split(' ');
                 // The first word of the entry is passed on as the meter name.
-                string meterName = temp1[0];
+                string meterName = words[0];
                 // SelectedIndex - 1 skips the placeholder, so meterUnits must line up with
                 // meterNames; the second comma-separated field is the unit.
-                string[] temp2 = meterUnits[meterNameCombo.SelectedIndex - 1].Split(',');
+                string[] unitFields = meterUnits[meterNameCombo.SelectedIndex - 1].Split(',');
 
                 HomePage hPage = new HomePage();
                 // This form is only hidden, so closing the home page closes it too.
                 hPage.FormClosed += new FormClosedEventHandler(closeAllForms);
-                hPage.setUserInfo(uid, fName, lName, zip, dob, meterName, temp2[1], mType);
+                hPage.setUserInfo(uid, fName, lName, zip, dob, meterName, unitFields[1], mType);
                 hPage.setPorts(beforePorts);
                 this.Hide();
                 hPage.Show();

@@ -224,23 +224,20 @@ namespace PrilaLio
             if (!records.ToString().Equals(""))
             {
                 unique = false;
-                string s = records.ToString();
-                string[] sArray = s.Split('\n');
-
-                string r = sArray[0];
-                string[] record = r.Split('#');
+                string[] rows = records.ToString().Split('\n');
+                string[] record = rows[0].Split('#');
 
                 // "h:mm tt" leaves the hour unpadded, so the text is an item such as "7:00 AM", and
                 // each list is set to that item.
-                befBreakList.SelectedIndex = befBreakList.Items.IndexOf(Convert.ToDateTime(record[2].ToString()).ToString("h:mm tt"));
-                aftBreakList.SelectedIndex = aftBreakList.Items.IndexOf(Convert.ToDateTime(record[3].ToString()).ToString("h:mm tt"));
-                befLunchList.SelectedIndex = befLunchList.Items.IndexOf(Convert.ToDateTime(record[4].ToString()).ToString("h:mm tt"));
-                aftLunchList.SelectedIndex = aftLunchList.Items.IndexOf(Convert.ToDateTime(record[5].ToString()).ToString("h:mm tt"));
-                befDinnerList.SelectedIndex = befDinnerList.Items.IndexOf(Convert.ToDateTime(record[6].ToString()).ToString("h:mm tt"));
-                aftDinnerList.SelectedIndex = aftDinnerList.Items.IndexOf(Convert.ToDateTime(record[7].ToString()).ToString("h:mm tt"));
+                befBreakList.SelectedIndex = befBreakList.Items.IndexOf(Convert.ToDateTime(record[2]).ToString("h:mm tt"));
+                aftBreakList.SelectedIndex = aftBreakList.Items.IndexOf(Convert.ToDateTime(record[3]).ToString("h:mm tt"));
+                befLunchList.SelectedIndex = befLunchList.Items.IndexOf(Convert.ToDateTime(record[4]).ToString("h:mm tt"));
+                aftLunchList.SelectedIndex = aftLunchList.Items.IndexOf(Convert.ToDateTime(record[5]).ToString("h:mm tt"));
+                befDinnerList.SelectedIndex = befDinnerList.Items.IndexOf(Convert.ToDateTime(record[6]).ToString("h:mm tt"));
+                aftDinnerList.SelectedIndex = aftDinnerList.Items.IndexOf(Convert.ToDateTime(record[7]).ToString("h:mm tt"));
            
                 
-                night = record[8].ToString();
+                night = record[8];
                 // Undo the midnight mapping so the list shows "12:00 AM".
                 if (night.Equals("23:59:00")) night = "00:00:00";
 

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PrilaLio.Tests
 {
-    // Each job driven through its screens, as the program joins them.
+    // Each use of the program driven through its screens, as the program joins them.
     public class ScreenTests : IDisposable
     {
         public void Dispose()
